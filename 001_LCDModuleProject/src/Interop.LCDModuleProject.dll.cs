@@ -1,6 +1,21 @@
 namespace LCDModuleProject
 {
     /// <summary>
+    /// Source (event) interface of the control; its IID is the one __LCDModule_EventProvider builds
+    /// from raw bytes. The control declares no events, so it has no members.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.GuidAttribute("18225718-208F-491B-A2F8-18219D43EB90"), System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface @__LCDModule
+    {
+    }
+    /// <summary>
+    /// Managed event interface for the source interface, served by __LCDModule_EventProvider.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(__LCDModule), typeof(__LCDModule_EventProvider)), System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public interface @__LCDModule_Event
+    {
+    }
+    /// <summary>
     /// Sink object handed to the COM connection point so the component's events reach managed code;
     /// ClassInterfaceType.None keeps COM from seeing any class interface beyond the event interface
     /// it implements.
@@ -113,6 +128,13 @@ namespace LCDModuleProject
         TwoLines = 17,
     }
     /// <summary>
+    /// Coclass interface of the control: its default interface together with its event interface.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.GuidAttribute("46D330D9-1B9B-49EB-861D-D3599436E7B9"), System.Runtime.InteropServices.CoClassAttribute(typeof(LCDModuleClass))]
+    public interface LCDModule : _LCDModule, __LCDModule_Event
+    {
+    }
+    /// <summary>
     /// Runtime callable wrapper for the COM control. Every member is an extern InternalCall routed
     /// through COM by its DispId, so the DispIds and parameter order must match the type library
     /// exactly.
@@ -123,6 +145,8 @@ namespace LCDModuleProject
     public class LCDModuleClass : _LCDModule, LCDModule, __LCDModule_Event
     {
         // Methods
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void _VtblGap7_482();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809353)]
         public virtual extern void DirectFontCharacter([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]

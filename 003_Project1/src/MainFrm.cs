@@ -1434,77 +1434,77 @@ namespace Project1
             switch (Command1.GetIndex((System.Windows.Forms.Button)eventSender))
             {
                 case 0:
-                    InstructionCode = LCDModuleProject.AllInstructions.CLEARDISPLAY;
+                    InstructionCode = LCDModuleProject.AllInstructions.ClearScreen;
                     LCDModule1.LCDInstruction(ref InstructionCode); //Clear Display
                     Text1[0].Text = "";
                     Text1[1].Text = "";
                     break;
                 case 1:
-                    InstructionCode = LCDModuleProject.AllInstructions.RETURNHOME;
+                    InstructionCode = LCDModuleProject.AllInstructions.ReturnHome;
                     LCDModule1.LCDInstruction(ref InstructionCode); //Return Home
                     break;
                 case 2:
-                    InstructionCode = LCDModuleProject.AllInstructions.NOSHIFT;
+                    InstructionCode = LCDModuleProject.AllInstructions.AccompaniesDisplayNoShift;
                     LCDModule1.LCDInstruction(ref InstructionCode); //No Shift
                     break;
                 case 3:
-                    InstructionCode = LCDModuleProject.AllInstructions.SMONINC;
+                    InstructionCode = LCDModuleProject.AllInstructions.AccompaniesDisplayShift;
                     LCDModule1.LCDInstruction(ref InstructionCode); //Shift
                     break;
                 case 4:
-                    InstructionCode = LCDModuleProject.AllInstructions.DECREMENT;
+                    InstructionCode = LCDModuleProject.AllInstructions.DDRAMCounterDecrement;
                     LCDModule1.LCDInstruction(ref InstructionCode); //Decrement
                     break;
                 case 5:
-                    InstructionCode = LCDModuleProject.AllInstructions.INCREMENT;
+                    InstructionCode = LCDModuleProject.AllInstructions.DDRAMCounterIncrement;
                     LCDModule1.LCDInstruction(ref InstructionCode); //Increment
                     break;
                 case 6:
-                    InstructionCode = LCDModuleProject.AllInstructions.BLINKOFF;
+                    InstructionCode = LCDModuleProject.AllInstructions.BlinkingOff;
                     LCDModule1.LCDInstruction(ref InstructionCode); //Blink Off
                     break;
                 case 7:
-                    InstructionCode = LCDModuleProject.AllInstructions.BLINKON;
+                    InstructionCode = LCDModuleProject.AllInstructions.BlinkingOn;
                     LCDModule1.LCDInstruction(ref InstructionCode); //Blink On
                     break;
                 case 8:
-                    InstructionCode = LCDModuleProject.AllInstructions.CURSOROFF;
+                    InstructionCode = LCDModuleProject.AllInstructions.CursorOff;
                     LCDModule1.LCDInstruction(ref InstructionCode); //Cursor Off
                     break;
                 case 9:
-                    InstructionCode = LCDModuleProject.AllInstructions.CURSORON;
+                    InstructionCode = LCDModuleProject.AllInstructions.CursorOn;
                     LCDModule1.LCDInstruction(ref InstructionCode); //Cursor On
                     break;
                 case 10:
-                    InstructionCode = LCDModuleProject.AllInstructions.DISPLAYOFF;
+                    InstructionCode = LCDModuleProject.AllInstructions.DisplayOff;
                     LCDModule1.LCDInstruction(ref InstructionCode); //Display Off
                     break;
                 case 11:
-                    InstructionCode = LCDModuleProject.AllInstructions.DISPLAYON;
+                    InstructionCode = LCDModuleProject.AllInstructions.DisplayOn;
                     LCDModule1.LCDInstruction(ref InstructionCode); //Display On
                     break;
                 case 12:
-                    InstructionCode = LCDModuleProject.AllInstructions.SHIFTLEFT;
+                    InstructionCode = LCDModuleProject.AllInstructions.ShiftLeft;
                     LCDModule1.LCDInstruction(ref InstructionCode); //Shift Left
                     break;
                 case 13:
-                    InstructionCode = LCDModuleProject.AllInstructions.SHIFTRIGHT;
+                    InstructionCode = LCDModuleProject.AllInstructions.ShiftRight;
                     LCDModule1.LCDInstruction(ref InstructionCode); //Shift Right
                     break;
                 case 14:
-                    InstructionCode = LCDModuleProject.AllInstructions.DISPLAYSHIFT;
+                    InstructionCode = LCDModuleProject.AllInstructions.DisplayShift;
                     LCDModule1.LCDInstruction(ref InstructionCode); //Display Shift
                     break;
                 case 15:
-                    InstructionCode = LCDModuleProject.AllInstructions.CURSORMOVE;
+                    InstructionCode = LCDModuleProject.AllInstructions.CursorMove;
                     LCDModule1.LCDInstruction(ref InstructionCode); //Cursor Move
                     break;
                 case 16:
-                    InstructionCode = LCDModuleProject.AllInstructions.ONELINE;
+                    InstructionCode = LCDModuleProject.AllInstructions.OneLine;
                     LCDModule1.LCDInstruction(ref InstructionCode); //One Line
                     break;
                 case 17:
-                    InstructionCode = LCDModuleProject.AllInstructions.TWOLINES;
+                    InstructionCode = LCDModuleProject.AllInstructions.TwoLines;
                     LCDModule1.LCDInstruction(ref InstructionCode); //Two Lines
                     break;
             }
@@ -1540,7 +1540,7 @@ namespace Project1
             {
                 Timer1.Interval = 100;
                 Timer1.Start();
-                LCDModuleProject.AllInstructions InstructionCode = LCDModuleProject.AllInstructions.CLEARDISPLAY;
+                LCDModuleProject.AllInstructions InstructionCode = LCDModuleProject.AllInstructions.ClearScreen;
                 LCDModule1.LCDInstruction(ref InstructionCode); //Clear Display
             }
             if (index == 0)
@@ -1604,8 +1604,8 @@ namespace Project1
             if (string.Equals(Microsoft.VisualBasic.Compatibility.VB6.Support.GetItemString(Combo1, Combo1.SelectedIndex), "LPT1", System.StringComparison.Ordinal) == true)
             {
                 portnumber = LCDModuleProject.PossiblePortNumbers.LPT1;
-                lines = LCDModuleProject.PossibleNumberOfLines.TWO;
-                EnableCAn = LCDModuleProject.AgreeOrDisagree.AGREE;
+                lines = LCDModuleProject.PossibleNumberOfLines.Two;
+                EnableCAn = LCDModuleProject.AgreeOrDisagree.Agree;
                 Username = "Unregistred User";
                 CommunityKey = "Unregistred Key";
                 LCDModule1.LCDConnect(ref portnumber, ref lines, ref EnableCAn, ref Username, ref CommunityKey);
@@ -1615,8 +1615,8 @@ namespace Project1
             if (string.Equals(Microsoft.VisualBasic.Compatibility.VB6.Support.GetItemString(Combo1, Combo1.SelectedIndex), "LPT2", System.StringComparison.Ordinal) == true)
             {
                 portnumber = LCDModuleProject.PossiblePortNumbers.LPT2;
-                lines = LCDModuleProject.PossibleNumberOfLines.TWO;
-                EnableCAn = LCDModuleProject.AgreeOrDisagree.AGREE;
+                lines = LCDModuleProject.PossibleNumberOfLines.Two;
+                EnableCAn = LCDModuleProject.AgreeOrDisagree.Agree;
                 Username = "Unregistred User";
                 CommunityKey = "Unregistred Key";
                 LCDModule1.LCDConnect(ref portnumber, ref lines, ref EnableCAn, ref Username, ref CommunityKey);
