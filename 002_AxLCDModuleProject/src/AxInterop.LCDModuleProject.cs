@@ -165,12 +165,27 @@ namespace AxLCDModuleProject {
         }
 
         /// <summary>
+        /// Where AxHost cannot make the control a window (Mono has no COM), it stays windowless
+        /// and attaches its interfaces here, once.
+        /// </summary>
+        protected override void CreateHandle() {
+            try {
+                base.CreateHandle();
+            }
+            catch (System.NotSupportedException ) {
+                if ((this.ocx == null)) {
+                    this.AttachInterfaces();
+                }
+            }
+        }
+
+        /// <summary>
         /// A failed cast leaves ocx null, which makes every method above throw instead of this hook
-        /// failing.
+        /// failing. Where AxHost holds no control, it is created by its ProgID.
         /// </summary>
         protected override void AttachInterfaces() {
             try {
-                this.ocx = ((LCDModuleProject._LCDModule)(this.GetOcx()));
+                this.ocx = ((LCDModuleProject._LCDModule)(this.GetOcx() ?? Interaction.CreateObject("LCDModuleProject.LCDModule")));
             }
             catch (System.Exception ) {
             }
