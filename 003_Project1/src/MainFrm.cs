@@ -1434,10 +1434,10 @@ namespace Project1
             switch (Command1.GetIndex((System.Windows.Forms.Button)eventSender))
             {
                 case 0:
-                    InstructionCode = LCDModuleProject.AllInstructions.ClearScreen;
-                    LCDModule1.LCDInstruction(ref InstructionCode); //Clear Display
                     Text1[0].Text = "";
                     Text1[1].Text = "";
+                    InstructionCode = LCDModuleProject.AllInstructions.ClearScreen;
+                    LCDModule1.LCDInstruction(ref InstructionCode); //Clear Display
                     break;
                 case 1:
                     InstructionCode = LCDModuleProject.AllInstructions.ReturnHome;
