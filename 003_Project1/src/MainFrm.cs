@@ -1515,11 +1515,15 @@ namespace Project1
             Int16 index = Text1.GetIndex((System.Windows.Forms.TextBox)eventSender);
             byte row = 0;
             byte column = 0;
+            //Each row is blanked first, so characters deleted from a text box leave the display too
+            string blankrow = Strings.Space(40);
+            LCDModule1.LCDWriteString(ref row, ref column, ref blankrow);
             string tmpstring = Text1[0].Text;
             LCDModule1.LCDWriteString(ref row, ref column, ref tmpstring);
             Text1[0].Text = tmpstring;
             row = 1;
             column = 0;
+            LCDModule1.LCDWriteString(ref row, ref column, ref blankrow);
             tmpstring = Text1[1].Text;
             LCDModule1.LCDWriteString(ref row, ref column, ref tmpstring);
             Text1[1].Text = tmpstring;

@@ -103,7 +103,7 @@ namespace Project1.Tests
             Assert.Equal(Display("ELLO" + Blank.Substring(5) + "H", "", "1,0 off"), Press(form._Command1_12).Last()); // Shift Left
             Press(form._Command1_13); // Shift Right
             Press(form._Command1_4); // Decrement
-            Assert.Equal(Display("AELLO" + Blank.Substring(6) + "B", "", "0,38 off"), Type(0, "AB").First());
+            Assert.Equal(Display("A" + Blank.Substring(2) + "B", "", "0,38 off"), Type(0, "AB")[1]);
         }
 
         [Fact]
@@ -125,6 +125,7 @@ namespace Project1.Tests
             Type(0, "HELLO");
 
             Assert.Equal(Display("HELLO", "WORLD", "1,5 off"), Type(1, "WORLD").Last());
+            Assert.Equal(Display("HEL", "WORLD", "1,5 off"), Type(0, "HEL").Last());
         }
 
         [Fact]
