@@ -62,9 +62,7 @@ namespace LCDModuleProject
             // The IID goes by ref because the interop signature declares it that way. A failed
             // lookup surfaces as a COM exception, and the fields below stay unset.
             m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out connectionPoint);
-            // The cast is an identity conversion, since the out parameter is already typed as
-            // UCOMIConnectionPoint.
-            m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint)connectionPoint;
+            m_ConnectionPoint = connectionPoint;
             // The list is created only after the connection point has been found, so a failed
             // lookup leaves both fields null.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -6,8 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 
-using Project1;
-
 namespace Project1
 {
     class MainFrm : System.Windows.Forms.Form
@@ -1589,7 +1587,7 @@ namespace Project1
             for (i = 0; i <= 7; i++)
             {
                 VBMath.Randomize();
-                TmpLine[i] = (byte)Math.Round((double)Conversion.Int(VBMath.Rnd() * 32f));
+                TmpLine[i] = (byte)Math.Round(Conversion.Int(VBMath.Rnd() * 32f));
             }
             for (j = 0; j <= 7; j++)
             {
@@ -1605,7 +1603,7 @@ namespace Project1
             LCDModuleProject.PossiblePortNumbers portnumber;
 
             //The following if statement makes it possible to select which lpt port you want the lcd module to attach to
-            if (string.Equals(Microsoft.VisualBasic.Compatibility.VB6.Support.GetItemString(Combo1, Combo1.SelectedIndex), "LPT1", System.StringComparison.Ordinal) == true)
+            if (string.Equals(Microsoft.VisualBasic.Compatibility.VB6.Support.GetItemString(Combo1, Combo1.SelectedIndex), "LPT1", System.StringComparison.Ordinal))
             {
                 portnumber = LCDModuleProject.PossiblePortNumbers.LPT1;
                 lines = LCDModuleProject.PossibleNumberOfLines.Two;
@@ -1616,7 +1614,7 @@ namespace Project1
             }
 
             //The following if statement makes it possible to select which lpt port you want the lcd module to attach to
-            if (string.Equals(Microsoft.VisualBasic.Compatibility.VB6.Support.GetItemString(Combo1, Combo1.SelectedIndex), "LPT2", System.StringComparison.Ordinal) == true)
+            if (string.Equals(Microsoft.VisualBasic.Compatibility.VB6.Support.GetItemString(Combo1, Combo1.SelectedIndex), "LPT2", System.StringComparison.Ordinal))
             {
                 portnumber = LCDModuleProject.PossiblePortNumbers.LPT2;
                 lines = LCDModuleProject.PossibleNumberOfLines.Two;
