@@ -1,8 +1,8 @@
 namespace LCDModuleProject
 {
     /// <summary>
-    /// Source (event) interface of the control; its IID is the one __LCDModule_EventProvider builds
-    /// from raw bytes. The control declares no events, so it has no members.
+    /// Source (event) interface of the control, whose IID __LCDModule_EventProvider looks up. The
+    /// control declares no events, so it has no members.
     /// </summary>
     [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.GuidAttribute("18225718-208F-491B-A2F8-18219D43EB90"), System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface @__LCDModule
@@ -53,16 +53,11 @@ namespace LCDModuleProject
         // Methods
         private void Init()
         {
-            // Passed by out to FindConnectionPoint, so its starting null is overwritten when the
-            // lookup succeeds.
-            System.Runtime.InteropServices.UCOMIConnectionPoint connectionPoint = null;
-            // The event interface IID is built from its raw 16 bytes. It must match the source
-            // interface the component declares, or FindConnectionPoint fails.
-            System.Guid eventInterfaceId = new System.Guid(new byte[] { 24, 87, 34, 24, 143, 32, 27, 73, 162, 248, 24, 33, 157, 67, 235, 144 });
+            // The IID of the source interface that the component declares.
+            System.Guid eventInterfaceId = typeof(__LCDModule).GUID;
             // The IID goes by ref because the interop signature declares it that way. A failed
-            // lookup surfaces as a COM exception, and the fields below stay unset.
-            m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out connectionPoint);
-            m_ConnectionPoint = connectionPoint;
+            // lookup surfaces as a COM exception, and both fields stay unset.
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out m_ConnectionPoint);
             // The list is created only after the connection point has been found, so a failed
             // lookup leaves both fields null.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
