@@ -32,19 +32,17 @@ namespace AxLCDModuleProject {
             paramsArray[2] = agreeLicense;
             paramsArray[3] = System.Reflection.Missing.Value;
             paramsArray[4] = System.Reflection.Missing.Value;
-            // Invoke writes back any by-reference results into this same array, so the array is
-            // kept and read afterwards to return the updated values to the caller's ref arguments.
-            object[] paramsArrayRet = paramsArray;
-            System.Type targ = typeof(LCDModuleProject._LCDModule);
             // The call goes through reflection instead of a direct interface call, because a
             // direct call would require values for all five parameters.
-            System.Reflection.MethodInfo methodInfo = targ.GetMethod("LCDConnect");
-            methodInfo.Invoke(this.ocx, paramsArrayRet);
+            System.Reflection.MethodInfo methodInfo = typeof(LCDModuleProject._LCDModule).GetMethod("LCDConnect");
+            // Invoke writes back any by-reference results into this same array, so the array is
+            // read afterwards to return the updated values to the caller's ref arguments.
+            methodInfo.Invoke(this.ocx, paramsArray);
             // These casts fail if the control puts back a value of another type into a slot; only
             // the first three slots are copied back.
-            lCDPort = ((LCDModuleProject.PossiblePortNumbers)(paramsArrayRet[0]));
-            numOfLines = ((LCDModuleProject.PossibleNumberOfLines)(paramsArrayRet[1]));
-            agreeLicense = ((LCDModuleProject.AgreeOrDisagree)(paramsArrayRet[2]));
+            lCDPort = ((LCDModuleProject.PossiblePortNumbers)(paramsArray[0]));
+            numOfLines = ((LCDModuleProject.PossibleNumberOfLines)(paramsArray[1]));
+            agreeLicense = ((LCDModuleProject.AgreeOrDisagree)(paramsArray[2]));
         }
 
         /// <summary>
