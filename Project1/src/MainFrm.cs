@@ -1510,7 +1510,6 @@ namespace Project1
 
         void Text1_TextChanged(object eventSender, EventArgs eventArgs)
         {
-            Int16 index = Text1.GetIndex((System.Windows.Forms.TextBox)eventSender);
             byte row = 0;
             byte column = 0;
             //Each row is blanked first, so characters deleted from a text box leave the display too
@@ -1587,7 +1586,7 @@ namespace Project1
             for (i = 0; i <= 7; i++)
             {
                 VBMath.Randomize();
-                TmpLine[i] = (byte)Math.Round(Conversion.Int(VBMath.Rnd() * 32f));
+                TmpLine[i] = (byte)Conversion.Int(VBMath.Rnd() * 32f);
             }
             for (j = 0; j <= 7; j++)
             {
